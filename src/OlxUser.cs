@@ -1,0 +1,12 @@
+/*
+ * Deserialization wrapper exposing a single data property of type OlxUserData.
+ */
+using Newtonsoft.Json;
+
+namespace Obsalin
+{
+    public class OlxUser
+    {
+        public OlxUserData data { get; set; }
+    }
+}
