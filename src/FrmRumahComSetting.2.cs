@@ -4,13 +4,8 @@
  * or other member, so callers can read any value in any order without creating or showing the
  * window. Nothing here changes at run time.
  */
-using Obsalin.Shared.Browser;
-using Obsalin.Shared.Log;
-using Obsalin.Shared.Models;
-using Obsalin.Shared.UI;
 using System;
 using Sunny.UI;
-using Z.ExtensionMethods;
 
 namespace Obsalin
 {

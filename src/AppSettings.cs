@@ -1,0 +1,18 @@
+namespace Obsalin
+{
+    public class AppSettings
+    {
+        public string Username { get; set; } = "";
+        public string Password { get; set; } = "";
+        public string FilterPhoneInitial { get; set; } = "";
+        public string PhoneFormat { get; set; } = "08xxxxxxxxxx";
+        public bool IsSaveOnlyHasPhone { get; set; } = false;
+        public int IntervalListMin { get; set; } = 5;
+        public int IntervalListMax { get; set; } = 10;
+        public int IntervalNextPageMin { get; set; } = 3;
+        public int IntervalNextPageMax { get; set; } = 6;
+        public int IntervalDetailMin { get; set; } = 2;
+        public int IntervalDetailMax { get; set; } = 5;
+        public string FilterUrls { get; set; } = "";
+    }
+}
