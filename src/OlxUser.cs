@@ -1,7 +1,6 @@
 /*
  * Deserialization wrapper exposing a single data property of type OlxUserData.
  */
-using Newtonsoft.Json;
 
 namespace Obsalin
 {
